@@ -12,7 +12,9 @@ public class IikoSinkTests
     [InlineData(LogEventLevel.Error, "declined", "ERROR Sum 12,5 declined")]
     [InlineData(LogEventLevel.Error, null, "ERROR Sum 12,5")]
     [InlineData(LogEventLevel.Information, null, "INFO Sum 12,5")]
-    [InlineData(LogEventLevel.Debug, null, "WARN Sum 12,5")]
+    [InlineData(LogEventLevel.Fatal, "declined", "ERROR Sum 12,5 declined")]
+    [InlineData(LogEventLevel.Debug, null, "INFO Sum 12,5")]
+    [InlineData(LogEventLevel.Warning, null, "WARN Sum 12,5")]
     public void WritesEachLevelToPluginLog(LogEventLevel level, string exception, string line)
     {
         var output = new StringWriter();
